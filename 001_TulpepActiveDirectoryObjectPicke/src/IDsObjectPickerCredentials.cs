@@ -1,0 +1,28 @@
+using System;
+using System.Runtime.InteropServices;
+
+namespace Tulpep.ActiveDirectoryObjectPicker
+{
+    [ComImportAttribute()]
+    internal interface IDsObjectPickerCredentials
+    {
+        /// <summary>
+        /// PreserveSig returns the HRESULT as an int instead of throwing on failure.
+        /// </summary>
+        [PreserveSig]
+        int SetCredentials(IntPtr userName, ref tFormat password);
+    }
+
+    /// <summary>
+    /// ComImport marks a native COM interface, so members map to vtable slots in declaration order.
+    /// </summary>
+    [ComImport]
+    internal interface tFormat
+    {
+        [PreserveSig]
+        int GetCanonicalFormatEtc(IntPtr source, byte kind, int index, IntPtr target);
+
+        [PreserveSig]
+        IntPtr DUnadvise(uint connection, IntPtr handle, ref uint size, sbyte flag, int index, uint options, sbyte mode, string text);
+    }
+}
