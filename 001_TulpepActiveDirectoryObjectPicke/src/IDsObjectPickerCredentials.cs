@@ -4,6 +4,7 @@ using System.Runtime.InteropServices;
 namespace Tulpep.ActiveDirectoryObjectPicker
 {
     [ComImportAttribute()]
+    [Guid("E2D3EC9B-D041-445A-8F16-4748DE8FB1CF")]
     internal interface IDsObjectPickerCredentials
     {
         /// <summary>
@@ -17,6 +18,7 @@ namespace Tulpep.ActiveDirectoryObjectPicker
     /// ComImport marks a native COM interface, so members map to vtable slots in declaration order.
     /// </summary>
     [ComImport]
+    [Guid("0000010E-0000-0000-C000-000000000046")]
     internal interface tFormat
     {
         [PreserveSig]
