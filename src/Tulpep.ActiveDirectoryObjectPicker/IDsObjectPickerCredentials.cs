@@ -11,7 +11,7 @@ namespace Tulpep.ActiveDirectoryObjectPicker
         /// PreserveSig returns the HRESULT as an int instead of throwing on failure.
         /// </summary>
         [PreserveSig]
-        int SetCredentials(IntPtr userName, ref tFormat password);
+        int SetCredentials(IntPtr userName, ref IDataObject password);
     }
 
     /// <summary>
@@ -19,7 +19,7 @@ namespace Tulpep.ActiveDirectoryObjectPicker
     /// </summary>
     [ComImport]
     [Guid("0000010E-0000-0000-C000-000000000046")]
-    internal interface tFormat
+    internal interface IDataObject
     {
         [PreserveSig]
         int GetCanonicalFormatEtc(IntPtr source, byte kind, int index, IntPtr target);
