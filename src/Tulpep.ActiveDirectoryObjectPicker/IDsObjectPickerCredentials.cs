@@ -3,7 +3,7 @@ using System.Runtime.InteropServices;
 
 namespace Tulpep.ActiveDirectoryObjectPicker
 {
-    [ComImportAttribute()]
+    [ComImport]
     [Guid("E2D3EC9B-D041-445A-8F16-4748DE8FB1CF")]
     internal interface IDsObjectPickerCredentials
     {
